@@ -1,0 +1,26 @@
+using System.Web;
+using System.Web.Security;
+using System.Web.Services;
+
+namespace TestWebSite
+{
+    [WebService(Namespace = "http://tempuri.org/")]
+    [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
+    [System.ComponentModel.ToolboxItem(false)]
+    public class AuthenticationSvc : System.Web.Services.WebService
+    {
+        [WebMethod]
+        public bool AuthenticateUser(string UserName, string Password)
+        {
+            if (UserName == "Test" && Password == "1234")
+            {
+                return true;
+            }
+            else
+            {
+                TalroToHelper.AddLoginFailToTalroTo();
+                return false;
+            }
+        }
+    }
+}
