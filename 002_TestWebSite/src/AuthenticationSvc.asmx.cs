@@ -12,7 +12,7 @@ namespace TestWebSite
         [WebMethod]
         public bool AuthenticateUser(string UserName, string Password)
         {
-            if (UserName == "Test" && Password == "1234")
+            if (UserName == System.Web.Configuration.WebConfigurationManager.AppSettings["UserName"] && Password == System.Web.Configuration.WebConfigurationManager.AppSettings["Password"])
             {
                 return true;
             }

@@ -25,7 +25,7 @@ namespace TestWebSite
 
         protected void btnLogin_Click(object sender, EventArgs e)
         {
-            if (txUserName.Text == "Test" && txPassword.Text == "1234")
+            if (txUserName.Text == System.Web.Configuration.WebConfigurationManager.AppSettings["UserName"] && txPassword.Text == System.Web.Configuration.WebConfigurationManager.AppSettings["Password"])
             {
                 Response.Redirect("LoginOk.aspx");
             }
