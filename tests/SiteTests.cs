@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TestWebSite
 {
-    // Runs against the site that 002_TestWebSite/start serves while the tests run.
+    // Runs against the site that TestWebSite/start serves while the tests run.
     public class SiteTests
     {
         const string Site = "http://127.0.0.1:8080/";
